@@ -1,0 +1,14 @@
+using System;
+
+namespace Project03_1
+{
+    internal class Program
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine("안녕하세요?");
+            // Format string "{0}" inserts the argument unchanged, so output matches line 13.
+            Console.WriteLine("{0}", "안녕하세요?");
+        }
+    }
+}
