@@ -9,7 +9,7 @@ namespace Project06_13
             // Header has one label per table from 2 to 9, matching the eight columns of each row.
             for(int i=2; i<10; i++) k+=" #"+i+"단# ";
             Console.WriteLine(k);
-            for(int i=2; i<10; ++i) {
+            for(int i=1; i<10; ++i) {
                 k="";
                 for(int j=2; j<10; j++)
                 {

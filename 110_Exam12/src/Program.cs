@@ -52,13 +52,6 @@ namespace Exam12
                 parking[i] = parking[i + 1];
             } // for
             where--;
-
-            Console.WriteLine(" {0} 자동차가 주차장을 빠져나감", parking[0]);
-            for (int i = 0; i < parking.Length - 1; i++)
-            {
-                parking[i] = parking[i + 1];
-            } // for
-            where--;
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Security.Cryptography;
+using Self12_3;
 
 namespace Self12_1
 {
