@@ -51,21 +51,23 @@ public class RandomTests
         Assert.Matches(@"^6개 주사위가 모두 동일한 숫자가 나옴 --> 모두 [1-6]\n.*횟수 -->\d+\n.*횟수 -->\d+\n$", output);
     }
 
-    // Both programs print ten four-digit hexadecimal values, then the same values sorted by key.
-    [Theory]
-    [InlineData("Exam11")]
-    [InlineData("Exam14")]
-    public void ValuesAreSortedAscending(string name)
+    // Prints ten four-digit hexadecimal values, then the same values in ascending order of key.
+    static void SortsBy(string name, Func<string, int> key)
     {
         string[] lines = Runner.Prints(name, "").Split('\n');
         string[] original = lines[0].Split("==> ")[1].Split("  ", StringSplitOptions.RemoveEmptyEntries);
         string[] sorted = lines[1].Split("==> ")[1].Split("  ", StringSplitOptions.RemoveEmptyEntries);
-        Func<string, int> key = name == "Exam11"
-            ? value => Convert.ToInt32(value, 16)
-            : value => int.Parse("0" + string.Concat(value.Where(char.IsAsciiDigit)));
         Assert.Equal(10, original.Length);
         Assert.All(original, value => Assert.Matches("^[0-9A-F]{4}$", value));
-        Assert.Equal(original.OrderBy(v => v), sorted.OrderBy(v => v));
+        Assert.Equal(original.Order(), sorted.Order());
         Assert.Equal(sorted.Select(key).Order(), sorted.Select(key));
     }
+
+    [Fact]
+    public void HexValuesAreSortedByValue() => SortsBy("Exam11", value => Convert.ToInt32(value, 16));
+
+    // Exam14's GetNumber reads the number formed by a value's decimal digits alone (0 for none).
+    [Fact]
+    public void HexValuesAreSortedByTheirDecimalDigits() =>
+        SortsBy("Exam14", value => int.Parse("0" + string.Concat(value.Where(char.IsAsciiDigit))));
 }
