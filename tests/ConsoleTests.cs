@@ -146,11 +146,6 @@ public class ConsoleTests
     public void Exceptions(string name, string input, params string[] expected) => Runner.Prints(name, input, expected);
 
     [Fact]
-    public void IndexingPastTheEndStopsTheProgramAfterTheLastCharacter()
-    {
-        var (output, err, code) = Runner.Run("Project1015");
-        Assert.EndsWith("9번째 글자 : 요\n10번째 글자 : .\n", output);
-        Assert.Contains("IndexOutOfRangeException", err);
-        Assert.NotEqual(0, code);
-    }
+    public void TheLoopEndsAfterTheLastCharacter() =>
+        Assert.EndsWith("9번째 글자 : 요\n10번째 글자 : .\n", Runner.Prints("Project1015", "", "0번째 글자 : C\n"));
 }

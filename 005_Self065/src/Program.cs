@@ -14,9 +14,9 @@ namespace Self06_5
             int end = int.Parse(Console.ReadLine());
             Console.Write("증가값 입력 : ");
             int increment = int.Parse(Console.ReadLine());
-            // Runs only while i <= end; a start above end gives sum 0, e.g. 1 to 10 step 3 adds
-            // 1+4+7+10 = 22.
-            for (int i = start; i <= end; i += increment)
+            // Runs only while i <= end and the step is above 0, else the sum stays 0; e.g. 1 to 10
+            // step 3 adds 1+4+7+10 = 22.
+            for (int i = start; i <= end && increment > 0; i += increment)
             {
                 sum += i;
             }

@@ -16,9 +16,9 @@ namespace Project06_9
             Console.Write("증가값 입력 : ");
             int increment = int.Parse(Console.ReadLine());
 
-            // Example: start 1, end 10, step 3 sums 1+4+7+10 = 22; if start exceeds end, the sum
-            // stays 0.
-            for (int i = start; i <= end; i += increment)
+            // Example: start 1, end 10, step 3 sums 1+4+7+10 = 22; if start exceeds end or the
+            // step is not above 0, the sum stays 0.
+            for (int i = start; i <= end && increment > 0; i += increment)
             {
                 sum += i;
             }
