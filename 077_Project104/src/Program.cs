@@ -13,9 +13,9 @@ namespace Project10_4
             // ReadAllLines loads the whole file at once; a missing or bad path throws and ends the
             // program.
             lines = System.IO.File.ReadAllLines(fn);
-            foreach( var letter in lines )
+            foreach( var line in lines )
             {
-                Console.WriteLine(letter);
+                Console.WriteLine(line);
             }
         }
     }

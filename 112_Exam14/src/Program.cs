@@ -28,45 +28,45 @@ namespace Exam14
         static void Main(string[] args)
         {
             // ✅ 배열 생성
-            string[] hextstr = new string[10];
+            string[] hexStr = new string[10];
             Random r = new Random();
             
             // ✅ 4096(16진수 1000)과 65535(16진수 FFFF) 사이의 난수를 발생시킵니다.
-            for (int i = 0; i < hextstr.Length; i++)
+            for (int i = 0; i < hexStr.Length; i++)
             {
                 // The upper bound is exclusive, so 65535 (FFFF) itself is never produced.
                 int ran = r.Next(4096, 65535);
                 // ✅ 변환 규칙: Convert.ToString(숫자, 16)은 10진수를 16진수로 바꿉니다.
-                hextstr[i] = Convert.ToString(ran, 16).ToUpper();
+                hexStr[i] = Convert.ToString(ran, 16).ToUpper();
             }
 
             Console.Write("원본 데이터 ==> ");
-            for (int i = 0; i < hextstr.Length; i++)
-                Console.Write(hextstr[i] + "  ");
+            for (int i = 0; i < hexStr.Length; i++)
+                Console.Write(hexStr[i] + "  ");
             Console.WriteLine();
 
 
             // ✅ 숫자 기준 오름차순 정렬
-            for (int i = 0; i < hextstr.Length - 1; i++)
+            for (int i = 0; i < hexStr.Length - 1; i++)
             {
                 // Selection-style exchange sort: after each outer pass slot i holds the smallest
                 // digit number of the rest; equal numbers keep no guaranteed order.
-                for (int j = i + 1; j < hextstr.Length; j++)
+                for (int j = i + 1; j < hexStr.Length; j++)
                 {
                     // ✅ GetNumber 함수로 숫자만 뽑아서 비교합니다.
-                    if (GetNumber(hextstr[i]) > GetNumber(hextstr[j]))
+                    if (GetNumber(hexStr[i]) > GetNumber(hexStr[j]))
                     {
                         // ✅ 교체 시 문자열 전체를 바꿔줍니다.
-                        string tmp = hextstr[i];
-                        hextstr[i] = hextstr[j];
-                        hextstr[j] = tmp;
+                        string tmp = hexStr[i];
+                        hexStr[i] = hexStr[j];
+                        hexStr[j] = tmp;
                     }
                 }
             }
             
             Console.Write("정렬 데이터 ==> ");
-            for (int i = 0; i < hextstr.Length; i++)
-                Console.Write(hextstr[i] + "  ");
+            for (int i = 0; i < hexStr.Length; i++)
+                Console.Write(hexStr[i] + "  ");
             Console.WriteLine();
         }
     }

@@ -21,25 +21,25 @@ namespace Project10_12
 
             // .exe 파일 복사 (Copy())
             // 1) test on c:/Temp/
-            string targetfile_path1 = "C:/Windows/write.exe"; // 파일 원본 경로
+            string sourcefile_path1 = "C:/Windows/write.exe"; // 파일 원본 경로
             string outputfile_path1 = "C:/Temp/write.exe"; // 파일 타겟 경로 
             // The existence check keeps reruns from failing, since File.Copy without an overwrite
             // flag throws IOException when the target exists.
             if (System.IO.File.Exists(outputfile_path1) == false)      // 특정 경로에 파일이 있는지 확인
             {
-                System.IO.File.Copy(targetfile_path1, outputfile_path1);     // 파일 복사 
-                Console.WriteLine("1. {0}가 {1}로 복사됨.", targetfile_path1, outputfile_path1);
+                System.IO.File.Copy(sourcefile_path1, outputfile_path1);     // 파일 복사 
+                Console.WriteLine("1. {0}가 {1}로 복사됨.", sourcefile_path1, outputfile_path1);
             }
 
             // 2) test2 on c:/temp/
-            string targetfile_path2 = "C:/Temp/write.exe"; // 파일 원본 경로
+            string sourcefile_path2 = "C:/Temp/write.exe"; // 파일 원본 경로
             // This copy reads C:/Temp/write.exe, so it must run before step 4 moves that file into
             // TestDir.
             string outputfile_path2 = "C:/Temp/write_new.exe"; // 파일 타겟 경로
             if (System.IO.File.Exists(outputfile_path2) == false)      // 특정 경로에 파일이 있는지 확인
             {
-                System.IO.File.Copy(targetfile_path2, outputfile_path2);     // 파일 복사 
-                Console.WriteLine("2. {0}가 {1}로 복사됨(이름 바뀜)", targetfile_path2, outputfile_path2);
+                System.IO.File.Copy(sourcefile_path2, outputfile_path2);     // 파일 복사 
+                Console.WriteLine("2. {0}가 {1}로 복사됨(이름 바뀜)", sourcefile_path2, outputfile_path2);
             }
 
             // c:/Temp/TestDir/ 폴더를 Directory.CreateDirectory() 으로 새로 생성
