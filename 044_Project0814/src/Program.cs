@@ -7,8 +7,7 @@ namespace Project08_14
         static int Plus(int v1, int v2)
         {
             // Sums in unchecked int arithmetic by default, so overflow wraps silently.
-            int result = v1 + v2;
-            return result;
+            return v1 + v2;
         }
 
         static void Main(string[] args)

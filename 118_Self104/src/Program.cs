@@ -15,7 +15,7 @@ namespace Self10_4
             encoded = "";
             foreach( char t1 in source)
             {
-                int i1 = (int)t1;
+                int i1 = t1;
                 // For example, 'A' (65) with shift 3 becomes 68, 'D'.
                 i1 = i1 + shift;
                 // The unchecked cast keeps the low 16 bits, so out-of-range sums wrap, and
@@ -30,7 +30,7 @@ namespace Self10_4
             decoded = "";
             foreach (char t1 in encoded)
             {
-                int i1 = (int)t1;
+                int i1 = t1;
                 i1 = i1 - shift;
                 char t2 = (char)i1;
                 decoded = decoded + t2.ToString();
